@@ -1,0 +1,30 @@
+using System.Text;
+using UnityEngine;
+using UnityEngine.UI;
+/// <summary>
+/// Opening-sequence effect; reads its duration and asset path from configuration, then loads the
+/// visual on first creation.
+/// </summary>
+public class SE_GameOpenning : ScreenEffect
+{
+    public SE_GameOpenning()
+    {
+
+    }
+    protected override void OnInit(ParamTable data)
+    {
+        base.OnInit(data);
+        mEffectTime = data.GetFloat("EffectTime");
+        mEffectPath = data.GetString("EffectPath");
+    }
+
+    public override void CreateEffect()
+    {
+        base.CreateEffect();
+        // Loads only once; later calls reuse the cached object.
+        if (mEffectObject == null)
+        {
+            mEffectObject = ObjectLoader.LoadGameObject(mEffectPath, true);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds nothing to MonsterBase and behaves exactly like its base.
+/// </summary>
+public class StandMonster : MonsterBase {
+
+
+}
