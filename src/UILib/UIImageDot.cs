@@ -1,0 +1,6 @@
+namespace UILib
+{
+    public class UIImageDot : UIImage
+    {
+    }
+}
