@@ -11,8 +11,8 @@ public class BattleBarElement : UIImage
     private Transform GameTextInfo;
     private bool GameHookFlag;
     private int targetMaxScore;
-    private int xcurScore;
-    private int xScore;
+    private int curScore;
+    private int score;
 
     public BattleBarElement()
         : base()
@@ -40,14 +40,14 @@ public class BattleBarElement : UIImage
 
     public void UpdateShowInfo()
     {
-        xScore = GameData.Instance.BattleSpaceKillMasterNum;
+        score = GameData.Instance.BattleSpaceKillMasterNum;
         // Skips the redraw only while both the new read and the shown count are zero. Any other
         // value, including one equal to the shown count, is copied and redrawn.
-        if (xScore == xcurScore && xScore == 0)
+        if (score == curScore && score == 0)
         {
             return ;
         }
-        xcurScore = xScore;
+        curScore = score;
         TextInfoRefresh();
     }
 
@@ -55,6 +55,6 @@ public class BattleBarElement : UIImage
     {
         // Shows the last stored count, so ShowInfo displays the previous value (zero at first)
         // until UpdateShowInfo reads new data.
-        GameText.text = "<color=orange>" + xcurScore + "</color>";
+        GameText.text = "<color=orange>" + curScore + "</color>";
     }
 }
